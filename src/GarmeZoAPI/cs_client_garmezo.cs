@@ -30,6 +30,63 @@ namespace BramkaSMS_GarmeZo.GarmeZoAPI
         }
     }
 
+    public class Account {
+        public string login, pass;
+    }
+
+    public class Message {
+        [XmlElement("recipients")]
+        public string[] recipients;
+        public string message;
+    }
+
+    public class SendSMSReturn {
+        public string status, recipient, msgId;
+        public decimal price;
+    }
+
+    [MessageContract(WrapperName="GetBalance", WrapperNamespace=Xsd)]
+    public class GetBalanceRequest {
+        public const string Xsd = "http://www.wso2.org/php/xsd";
+        [MessageBodyMember(Namespace=Xsd, Order=0)]
+        public Account account;
+    }
+
+    [MessageContract(WrapperName="GetPrice", WrapperNamespace=Xsd)]
+    public class GetPriceRequest : GetBalanceRequest {
+        [XmlElement("messages")]
+        [MessageBodyMember(Namespace=Xsd, Order=1)]
+        public Message[] messages;
+    }
+
+    [MessageContract(WrapperName="SendSMS", WrapperNamespace=Xsd)]
+    public class SendSMSRequest : GetPriceRequest { }
+
+    [MessageContract(WrapperName="GetStatus", WrapperNamespace=Xsd)]
+    public class GetStatusRequest : GetBalanceRequest {
+        [XmlElement("msgIds")]
+        [MessageBodyMember(Namespace=Xsd, Order=1)]
+        public string[] msgIds;
+    }
+
+    [MessageContract(WrapperName="Cancel", WrapperNamespace=Xsd)]
+    public class CancelRequest : GetStatusRequest { }
+
+    [MessageContract(WrapperNamespace=GetBalanceRequest.Xsd)]
+    public class GetPriceResponse : SendSMSResponse { }
+
+    [MessageContract(WrapperNamespace=GetBalanceRequest.Xsd)]
+    public class GetStatusResponse : SendSMSResponse { }
+
+    [MessageContract(WrapperNamespace=GetBalanceRequest.Xsd)]
+    public class CancelResponse : SendSMSResponse { }
+
+    [MessageContract(WrapperNamespace=GetBalanceRequest.Xsd)]
+    public class GetBalanceResponse {
+        [MessageBodyMember(Namespace=GetBalanceRequest.Xsd, Order=0)]
+        public decimal @return;
+    }
+
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.wso2.org/php", ConfigurationName="GarmeZoAPI.GarmeZoPortType")]
