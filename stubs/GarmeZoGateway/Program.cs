@@ -20,7 +20,7 @@ public class Gateway : GarmeZoPortType
     }
 
     public GetPriceResponse GetPrice(GetPriceRequest request) => new() { @return = request.messages.SelectMany(m => m.recipients.Select(r =>
-        new SendSMSReturn { status = "OK", recipient = r, price = 0.10m * ((m.message.Length + 159) / 160) })).ToArray() };
+        new SendSMSReturn { status = "OK", recipient = r, price = 0.1m * ((m.message.Length + 159) / 160) })).ToArray() };
 
     public SendSMSResponse SendSMS(SendSMSRequest request)
     {
