@@ -100,7 +100,7 @@ namespace BramkaSMS_GarmeZo.GarmeZoAPI
         GetPriceResponse GetPrice(GetPriceRequest request);
         
         /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://api.garmezo.pl/soap/v2/gateway.php/GetStatus", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://api.garmezo.pl:443/soap/v2/gateway.php/GetStatus", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetStatusResponse GetStatus(GetStatusRequest request);
         
